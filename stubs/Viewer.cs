@@ -17,7 +17,7 @@ namespace GrapeCity.ActiveReports.Viewer.Win {
 
         protected override void OnPaint(PaintEventArgs e) {
             base.OnPaint(e);
-            if (this.Document == null || this.Document.Pages.Count == 0) {
+            if (this.Document == null) {
                 return;
             }
             ReportPage page = this.Document.Pages[0];
