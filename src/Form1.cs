@@ -16,7 +16,9 @@ namespace SectionReportApplication2 {
             // pages after Run.
             Rpt.Run(true);
             GrapeCity.ActiveReports.Export.Pdf.Section.PdfExport pdfexp = new GrapeCity.ActiveReports.Export.Pdf.Section.PdfExport();
-            pdfexp.Export(Rpt.Document, "C:\\Hash7\\444.pdf");
+            string pdfPath = "C:\\Hash7\\444.pdf";
+            System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(System.IO.Path.GetFullPath(pdfPath)));
+            pdfexp.Export(Rpt.Document, pdfPath);
         }
     }
 }

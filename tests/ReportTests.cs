@@ -24,7 +24,9 @@ namespace SectionReportApplication2.Tests {
         [Fact]
         public void ToPdfMenuWritesTheReport() {
             string path = "C:\\Hash7\\444.pdf";
-            File.Delete(path);
+            if (Directory.Exists("C:/Hash7")) {
+                Directory.Delete("C:/Hash7", true);
+            }
             using (Form1 form = new Form1()) {
                 form.Show();
                 form.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Single(item => item.Text == "ToPdf").PerformClick();
