@@ -19,6 +19,7 @@ namespace SectionReportApplication2 {
             string pdfPath = "C:\\Hash7\\444.pdf";
             System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(System.IO.Path.GetFullPath(pdfPath)));
             pdfexp.Export(Rpt.Document, pdfPath);
+            Rpt.Dispose();
         }
     }
 }
